@@ -1,0 +1,12 @@
+using System.Web;
+
+namespace VallaTro.Classes.Customer
+{
+    /// <summary>
+    /// Single key, codek; null when omitted.
+    /// </summary>
+    public class struct_App_site_list_kala
+    {
+        public string codek;
+    }
+}

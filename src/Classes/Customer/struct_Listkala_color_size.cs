@@ -1,0 +1,12 @@
+using System.Web;
+
+namespace VallaTro.Classes.Customer
+{
+    /// <summary>
+    /// Single key, codev; null when omitted.
+    /// </summary>
+    public class struct_Listkala_color_size
+    {
+     public   string codev;
+    }
+}

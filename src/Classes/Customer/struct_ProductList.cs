@@ -1,0 +1,12 @@
+using System.Web;
+
+namespace VallaTro.Classes.Customer
+{
+    public class struct_ProductList
+    {
+        /// <summary>
+        /// flag is an int and defaults to 0 when omitted.
+        /// </summary>
+        public int flag { get; set; }
+    }
+}

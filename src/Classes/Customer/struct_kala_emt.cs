@@ -1,0 +1,12 @@
+using System.Web;
+
+namespace VallaTro.Classes.Customer
+{
+    /// <summary>
+    /// Single key, codev; null when omitted.
+    /// </summary>
+    public class struct_kala_emt
+    {
+        public string codev;
+    }
+}

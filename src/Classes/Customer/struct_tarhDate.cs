@@ -1,0 +1,13 @@
+using System.Web;
+
+namespace VallaTro.Classes.Customer
+{
+    /// <summary>
+    /// typesale defaults to 0 when missing.
+    /// </summary>
+    public class struct_tarhDate
+    {
+        public string cdateday;
+        public int typesale;
+    }
+}

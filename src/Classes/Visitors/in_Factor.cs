@@ -1,0 +1,40 @@
+using System;
+using System.Web;
+
+namespace VallaTro.Classes.Visitors
+{
+    /// <summary>
+    /// Invoice line; quantities and prices mix float and decimal.
+    /// </summary>
+    public class in_Factor
+    {
+        public string dateday { get; set; }
+        public string Datefact { get; set; }
+        public string sharhFact { get; set; }
+        public string codeMF { get; set; }
+        public string codev { get; set; }
+        /// <summary>
+        /// float keeps about seven significant digits, so large amounts round; the decimal fields
+        /// do not.
+        /// </summary>
+        public float subF { get; set; }
+        public float addF { get; set; }
+        public Int64 noFact { get; set; }
+        public string sharh { get; set; }
+        public string codek { get; set; }
+        public float pool { get; set; }
+        public int noAnbar { get; set; }
+        public decimal darsadsub { get; set; }
+        public float tedad { get; set; }
+        public float tedad2 { get; set; }
+        public float khadamat { get; set; }
+        public decimal darsadarzesh { get; set; }
+        public decimal poolarzesh { get; set; }
+        public decimal darsadmaliat { get; set; }
+        public decimal poolmaliat { get; set; }
+        /// <summary>
+        /// lmaliatKasr is an int and defaults to 0 when omitted.
+        /// </summary>
+        public int lmaliatKasr { get; set; }
+    }
+}

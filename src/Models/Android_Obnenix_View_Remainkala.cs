@@ -1,0 +1,37 @@
+using System;
+using System.Web;
+
+namespace VallaTro.Models
+{
+    /// <summary>
+    /// Like Android_Obnenix_View_kala without Emtiaz; remain is the only numeric value and may be
+    /// null.
+    /// </summary>
+    public class Android_Obnenix_View_Remainkala
+    {
+
+        public Nullable<decimal> remain { get; set; }
+        public string Codek { get; set; }
+        public string Namek { get; set; }
+        public string price_sale1 { get; set; }
+        public string price_sale2 { get; set; }
+        public string price_sale3 { get; set; }
+        public string price_sale4 { get; set; }
+        public string price_sale5 { get; set; }
+        public string price_sale6 { get; set; }
+        public string price_sale7 { get; set; }
+        public string price_sale8 { get; set; }
+        public string price_sale9 { get; set; }
+        public string price_sale10 { get; set; }
+        public string price_sale11 { get; set; }
+        public string price_sale12 { get; set; }
+        public string price_sale13 { get; set; }
+        public string price_sale14 { get; set; }
+        public string price_sale15 { get; set; }
+        public string vahedk { get; set; }
+        public string TedadBarabariVahed { get; set; }
+        public string groupkala { get; set; }
+        public string KALATYPE { get; set; }
+
+    }
+}

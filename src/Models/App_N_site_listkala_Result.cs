@@ -1,0 +1,60 @@
+namespace VallaTro.Models
+{
+    using System;
+    
+    public partial class App_N_site_listkala_Result
+    {
+        /// <summary>
+        /// Price tiers are strings here, so empty or non-numeric values must be handled when
+        /// parsing.
+        /// </summary>
+        public Nullable<decimal> remain { get; set; }
+        public string noshop { get; set; }
+        public string Codek { get; set; }
+        public string CodekA { get; set; }
+        public string CodekF { get; set; }
+        public string Namek { get; set; }
+        /// <summary>
+        /// price_sale1 to price_sale15 have no SubR counterparts in this type.
+        /// </summary>
+        public string price_sale1 { get; set; }
+        public string price_sale2 { get; set; }
+        public string price_sale3 { get; set; }
+        public string price_sale4 { get; set; }
+        public string price_sale5 { get; set; }
+        public string price_sale6 { get; set; }
+        public string price_sale7 { get; set; }
+        public string price_sale8 { get; set; }
+        public string price_sale9 { get; set; }
+        public string price_sale10 { get; set; }
+        public string price_sale11 { get; set; }
+        public string price_sale12 { get; set; }
+        public string price_sale13 { get; set; }
+        public string price_sale14 { get; set; }
+        public string price_sale15 { get; set; }
+        public string vahedk { get; set; }
+        public string TedadBarabariVahed { get; set; }
+        public string groupkala { get; set; }
+        public string KALATYPE { get; set; }
+        public string Url_pic { get; set; }
+        public string mem { get; set; }
+        /// <summary>
+        /// A stays a non-nullable int while the other numeric members are strings.
+        /// </summary>
+        public int A { get; set; }
+        public string B { get; set; }
+        public string color_name { get; set; }
+        public string Size_name { get; set; }
+        public string CODECOLORX { get; set; }
+        public string color_code { get; set; }
+        public string size_code { get; set; }
+        public string amarsale { get; set; }
+        public string amarpishnehadi { get; set; }
+        public string amarnew { get; set; }
+        /// <summary>
+        /// String here, decimal in the detail results.
+        /// </summary>
+        public string emtiaz { get; set; }
+        public string Showpdf { get; set; }
+    }
+}

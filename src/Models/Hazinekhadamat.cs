@@ -1,0 +1,7 @@
+namespace VallaTro.Models
+{
+    public class Hazinekhadamat
+    {
+        public string codehesabdari { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace VallaTro.Models
+{
+    /// <summary>
+    /// Same shape as sharhVazPishraftX.
+    /// </summary>
+    public class sharhVazPishraft
+    {
+        public int Id { get; set; }
+        public string name { get; set; }
+        public Nullable<decimal> tartib { get; set; }
+        public Nullable<int> codepart { get; set; }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Web;
+
+namespace VallaTro.Models
+{
+    using System;
+
+    /// <summary>
+    /// Row shape for one stock view. Unlike view_Kalaanbar7_Erp, it also carries Formul.
+    /// </summary>
+    public class view_Kalaanbar7
+    {
+        /// <summary>
+        /// Null here means no quantity, not zero. remain &gt; 0 is false for null, and remain + 5
+        /// gives null.
+        /// </summary>
+        public Nullable<decimal> remain { get; set; }
+        public string SERI { get; set; }
+        public string vahedk { get; set; }
+        public string codek { get; set; }
+        public string namek { get; set; }
+        public string vahedk2 { get; set; }
+        public string groupkala { get; set; }
+        /// <summary>
+        /// The fifteen price levels are separate properties, not a list. Level n cannot be picked
+        /// by index, and price_sale1 through price_sale15 may each be null.
+        /// </summary>
+        public Nullable<decimal> price_sale1 { get; set; }
+        public Nullable<decimal> price_sale2 { get; set; }
+        public Nullable<decimal> price_sale3 { get; set; }
+        public Nullable<decimal> price_sale4 { get; set; }
+        public Nullable<decimal> price_sale5 { get; set; }
+        public Nullable<decimal> price_sale6 { get; set; }
+        public Nullable<decimal> price_sale7 { get; set; }
+        public Nullable<decimal> price_sale8 { get; set; }
+        public Nullable<decimal> price_sale9 { get; set; }
+        public Nullable<decimal> price_sale10 { get; set; }
+        public Nullable<decimal> price_sale11 { get; set; }
+        public Nullable<decimal> price_sale12 { get; set; }
+        public Nullable<decimal> price_sale13 { get; set; }
+        public Nullable<decimal> price_sale14 { get; set; }
+        public Nullable<decimal> price_sale15 { get; set; }
+        public Nullable<decimal> TEDADBARABARIVAHED { get; set; }
+        public Nullable<decimal> TEDADMENU { get; set; }
+        public string producer { get; set; }
+        public string objecttype { get; set; }
+        public string Formul { get; set; }
+    }
+}

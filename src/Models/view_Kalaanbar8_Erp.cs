@@ -1,0 +1,45 @@
+using System;
+using System.Web;
+
+namespace VallaTro.Models
+{
+    using System;
+    
+    /// <summary>
+    /// Row shape for one stock view. It has the same fields as view_Kalaanbar8 minus Formul, and it
+    /// does no checking of its own.
+    /// </summary>
+    public class view_Kalaanbar8_Erp
+    {
+        /// <summary>
+        /// A missing quantity stays null. remain + 5 gives null, and remain &gt; 0 is false, so
+        /// null must not be read as zero.
+        /// </summary>
+        public Nullable<decimal> remain { get; set; }
+        public string SERI { get; set; }
+        public string vahedk { get; set; }
+        public string codek { get; set; }
+        public string namek { get; set; }
+        public string vahedk2 { get; set; }
+        public string groupkala { get; set; }
+        public Nullable<decimal> price_sale1 { get; set; }
+        public Nullable<decimal> price_sale2 { get; set; }
+        public Nullable<decimal> price_sale3 { get; set; }
+        public Nullable<decimal> price_sale4 { get; set; }
+        public Nullable<decimal> price_sale5 { get; set; }
+        public Nullable<decimal> price_sale6 { get; set; }
+        public Nullable<decimal> price_sale7 { get; set; }
+        public Nullable<decimal> price_sale8 { get; set; }
+        public Nullable<decimal> price_sale9 { get; set; }
+        public Nullable<decimal> price_sale10 { get; set; }
+        public Nullable<decimal> price_sale11 { get; set; }
+        public Nullable<decimal> price_sale12 { get; set; }
+        public Nullable<decimal> price_sale13 { get; set; }
+        public Nullable<decimal> price_sale14 { get; set; }
+        public Nullable<decimal> price_sale15 { get; set; }
+        public Nullable<decimal> TEDADBARABARIVAHED { get; set; }
+        public Nullable<decimal> TEDADMENU { get; set; }
+        public string producer { get; set; }
+        public string objecttype { get; set; }
+    }
+}
