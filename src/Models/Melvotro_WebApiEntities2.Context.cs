@@ -7,11 +7,6 @@ namespace VallaTro.Models
     
     public partial class MillionaireServerWebEntities : DbContext
     {
-    	/// <summary>
-    	/// Exposes the khadamat table for LINQ queries; nothing in this file reads or writes it, so
-    	/// its use lies with the callers.
-    	/// </summary>
-    	public virtual DbSet<khadamat> khadamat { get; set; }
     
         /// <summary>
         /// Calls the Ins2Sale_detaileasli stored procedure with one invoice line and its tax,

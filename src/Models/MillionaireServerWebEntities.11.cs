@@ -7,11 +7,6 @@ namespace VallaTro.Models
     
     public partial class MillionaireServerWebEntities : DbContext
     {
-        /// <summary>
-        /// Exposes the city table for LINQ queries; virtual so the set can be replaced in tests or
-        /// by proxies.
-        /// </summary>
-        public virtual DbSet<city> city { get; set; }
     
         /// <summary>
         /// Runs the stored procedure Ins2buy_detailewithbeforFact2 and returns the count

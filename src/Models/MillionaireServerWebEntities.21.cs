@@ -8,11 +8,6 @@ namespace VallaTro.Models
     public partial class MillionaireServerWebEntities : DbContext
     {
 
-        /// <summary>
-        /// Set of khadamat rows exposed for LINQ queries. It is virtual so a derived or proxy
-        /// context can replace it, for example in tests.
-        /// </summary>
-        public virtual DbSet<khadamat> khadamat { get; set; }
 
         /// <summary>
         /// Calls the ins2sabt_etelaat function import with 51 values. Nulls are sent as typed

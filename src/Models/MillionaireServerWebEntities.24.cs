@@ -7,11 +7,6 @@ namespace VallaTro.Models
 {
     public partial class MillionaireServerWebEntities : DbContext
     {
-        /// <summary>
-        /// The entity set for table khadamat. It shares its name with the decimal khadamat argument
-        /// of Ins2Sale_detaileOLD. Inside that method the argument hides this property.
-        /// </summary>
-        public virtual DbSet<khadamat> khadamat { get; set; }
     
         /// <summary>
         /// Maps the stored procedure Ins2Sale_detaileOLD. The procedure name and every parameter

@@ -7,7 +7,6 @@ namespace VallaTro.Models
 {
     public partial class MillionaireServerWebEntities : DbContext
     {
-        public virtual DbSet<city> city { get; set; }
     
         /// <summary>
         /// Runs the stored procedure report_userx with nine string arguments. A null argument is

@@ -9,11 +9,6 @@ namespace VallaTro.Models
 {
     public partial class MillionaireServerWebEntities : DbContext
     {
-        /// <summary>
-        /// Exposes the khadamat table as a queryable set; being virtual lets a test double or proxy
-        /// override it.
-        /// </summary>
-        public virtual DbSet<khadamat> khadamat { get; set; }
 
         /// <summary>
         /// Runs the up2Sale_detaile stored procedure through the function import of the same name.

@@ -7,11 +7,6 @@ namespace VallaTro.Models
 {
     public partial class MillionaireServerWebEntities : DbContext
     {
-        /// <summary>
-        /// Both procedure methods below have a parameter with this same name, so within them the
-        /// bare name refers to the parameter rather than this set.
-        /// </summary>
-        public virtual DbSet<khadamat> khadamat { get; set; }
     
         /// <summary>
         /// Takes fifty positional arguments in a fixed order that callers depend on. Inserting,

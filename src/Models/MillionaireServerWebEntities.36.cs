@@ -8,12 +8,6 @@ namespace VallaTro.Models
     public partial class MillionaireServerWebEntities : DbContext
     {
     
-        /// <summary>
-        /// This exposes the services table for LINQ queries through this context. It is separate
-        /// from the stored-procedure wrappers below, which write through procedures and not through
-        /// change tracking.
-        /// </summary>
-        public virtual DbSet<khadamat> khadamat { get; set; }
     
         /// <summary>
         /// This wraps the up2SaleBEFOR_detaileX stored procedure for one sales invoice detail row.

@@ -8,11 +8,6 @@ namespace VallaTro.Models
     public partial class MillionaireServerWebEntities : DbContext
     {
         /// <summary>
-        /// Exposes the city table as a queryable set. The member is virtual so a test double can
-        /// replace it.
-        /// </summary>
-        public virtual DbSet<city> city { get; set; }
-        /// <summary>
         /// Records a customer by running the Ins2customerCrmSALE stored procedure. Every argument
         /// may be null, and a null is sent as a database NULL. Any defaulting or validation is left
         /// to the procedure.

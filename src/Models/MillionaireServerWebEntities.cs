@@ -181,7 +181,6 @@ namespace VallaTro.Models
         public virtual DbSet<telCustomerCrm> telCustomerCrm { get; set; }
         public virtual DbSet<TELCustomerx> TELCustomerx { get; set; }
         public virtual DbSet<TELCustomerxSale> TELCustomerxSale { get; set; }
-        public virtual DbSet<titr> titr { get; set; }
         public virtual DbSet<titr2> titr2 { get; set; }
         public virtual DbSet<TitrTarazName> TitrTarazName { get; set; }
         public virtual DbSet<Visitor> Visitor { get; set; }
@@ -226,7 +225,6 @@ namespace VallaTro.Models
         public virtual DbSet<CHAP_Sefaresh_title> CHAP_Sefaresh_title { get; set; }
         public virtual DbSet<checkRaes> checkRaes { get; set; }
         public virtual DbSet<chek> chek { get; set; }
-        public virtual DbSet<city> city { get; set; }
         public virtual DbSet<customer960130> customer960130 { get; set; }
         public virtual DbSet<customerold> customerold { get; set; }
         public virtual DbSet<CustomerSharik> CustomerSharik { get; set; }
@@ -277,7 +275,6 @@ namespace VallaTro.Models
         public virtual DbSet<KALASOD> KALASOD { get; set; }
         public virtual DbSet<kalaTolid_detaile> kalaTolid_detaile { get; set; }
         public virtual DbSet<KALAZZZZ> KALAZZZZ { get; set; }
-        public virtual DbSet<khadamat> khadamat { get; set; }
         public virtual DbSet<khazane> khazane { get; set; }
         public virtual DbSet<Kol> Kol { get; set; }
         public virtual DbSet<Kol_Tree> Kol_Tree { get; set; }
@@ -308,7 +305,6 @@ namespace VallaTro.Models
         public virtual DbSet<SarhSanad> SarhSanad { get; set; }
         public virtual DbSet<sarmaye> sarmaye { get; set; }
         public virtual DbSet<sharhChidemanFact> sharhChidemanFact { get; set; }
-        public virtual DbSet<sharhError> sharhError { get; set; }
         public virtual DbSet<sharhMacAdress> sharhMacAdress { get; set; }
         public virtual DbSet<SharhSanad> SharhSanad { get; set; }
         public virtual DbSet<Smsactive> Smsactive { get; set; }

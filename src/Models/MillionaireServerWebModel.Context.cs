@@ -5,7 +5,6 @@ namespace VallaTro.Models
     using System.Data.Entity.Infrastructure;
     using System.Data.Entity.Core.Objects;
     using VallaTro.Models;
-    using VallaTro.MainModels;
 
     public partial class MillionaireServerWebEntities : DbContext
     {

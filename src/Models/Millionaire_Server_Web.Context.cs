@@ -7,10 +7,6 @@ namespace VallaTro.Models
     
     public partial class MillionaireServerWebEntities : DbContext
     {
-        /// <summary>
-        /// Entity set for the khadamat table. It is virtual so a test double can replace it.
-        /// </summary>
-        public virtual DbSet<khadamat> khadamat { get; set; }
     
         /// <summary>
         /// Maps the Ins2Sale_detaileEstgahOLD function import. The caller supplies nofact and

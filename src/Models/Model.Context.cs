@@ -7,11 +7,6 @@ namespace VallaTro.Models
     
     public partial class MillionaireServerWebEntities : DbContext
     {
-        /// <summary>
-        /// The service items table, exposed as a queryable set; it has the same name as the
-        /// khadamat decimal parameter of the procedure wrappers below.
-        /// </summary>
-        public virtual DbSet<khadamat> khadamat { get; set; }
     
         /// <summary>
         /// Calls the Ins2BEFORSale_detaileX stored procedure to record one sale invoice line. Each

@@ -7,11 +7,6 @@ namespace VallaTro.Models
     public partial class MillionaireServerWebEntities : DbContext
     {
 
-        /// <summary>
-        /// Set of the khadamat table. It is virtual so that the DbContext can supply or replace it,
-        /// for example with a proxy or a test double.
-        /// </summary>
-        public virtual DbSet<khadamat> khadamat { get; set; }
 
         /// <summary>
         /// Calls the stored procedure "Ins2Sale_detaile_Bak990231" to record one sales invoice

@@ -7,10 +7,6 @@ namespace VallaTro.Models
     
     public partial class MillionaireServerWebEntities : DbContext
     {
-        /// <summary>
-        /// Table of billable services, queried through the context like any other entity set.
-        /// </summary>
-        public virtual DbSet<khadamat> khadamat { get; set; }
     
         /// <summary>
         /// Writes one discount or deduction line of a sales invoice through the stored routine

@@ -7,11 +7,6 @@ namespace VallaTro.Models
     
     public partial class MillionaireServerWebEntities : DbContext
     {
-        /// <summary>
-        /// Set of khadamat rows. Its name is the same as the khadamat decimal argument of
-        /// up2Sale_detaile_BAKX, but inside that method the argument hides this property.
-        /// </summary>
-        public virtual DbSet<khadamat> khadamat { get; set; }
     
         /// <summary>
         /// Runs the stored procedure up2sale_detaile_bak2 and returns the int that ExecuteFunction

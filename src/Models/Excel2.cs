@@ -1,0 +1,6 @@
+namespace VallaTro.Models
+{
+    public class Excel2
+    {
+    }
+}

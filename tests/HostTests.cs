@@ -1,0 +1,40 @@
+using System.Net;
+using Xunit;
+
+namespace Tests
+{
+    public class HostTests
+    {
+        [Fact]
+        public async Task SendVerify_puts_the_code_in_the_sms_outbox()
+        {
+            string phone = "0912" + Random.Shared.Next(1000000, 9999999);
+            var json = await Api.Json("api/SendVerify/" + phone + "/4821");
+            Assert.True(json.GetProperty("Result").GetBoolean());
+            string outbox = File.ReadAllText(Path.Combine(Path.GetTempPath(), "sms-outbox.txt"));
+            Assert.Contains(phone + "\t4821\tverify", outbox);
+        }
+
+        [Fact]
+        public async Task PayOnline_redirects_to_the_payment_page()
+        {
+            var response = await Api.Send(HttpMethod.Get, "api/PayOnline/25000");
+            Assert.Equal(HttpStatusCode.Found, response.StatusCode);
+            Assert.Contains("/StartPay/A", response.Headers.Location.ToString());
+        }
+
+        [Fact]
+        public async Task PaymentComplete_without_status_ok_is_a_bad_request()
+        {
+            var response = await Api.Send(HttpMethod.Get, "api/PaymentComplete/25000/7");
+            Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+        }
+
+        [Fact]
+        public async Task PaymentComplete_is_unpaid_when_the_gateway_does_not_verify()
+        {
+            var json = await Api.Json("api/PaymentComplete/25000/7?Status=OK&Authority=A1234");
+            Assert.Equal("?succeed=false", json.GetProperty("Result").GetString());
+        }
+    }
+}
