@@ -24,7 +24,7 @@ dotnet build stubs/SqlServer -nologo -v q -o "$run/sqlserver"
 # A fresh PostgreSQL cluster with the stand-in database.
 install -d -o postgres "$run/pg"
 su postgres -s /bin/sh -c "$pg/initdb -D $run/pg -A trust -U postgres -E UTF8" >"$run/initdb.log"
-su postgres -s /bin/sh -c "$pg/pg_ctl -D $run/pg -l $run/pg.log -w start -o '-p 5433 -k $run -c listen_addresses=127.0.0.1'" >/dev/null
+su postgres -s /bin/sh -c "$pg/pg_ctl -D $run/pg -l $run/pg/log -w start -o '-p 5433 -k $run/pg -c listen_addresses=127.0.0.1'" >/dev/null
 for f in stubs/SqlServer/sql/*.sql; do
     psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -p 5433 -U postgres -d postgres -f "$f" >/dev/null
 done
