@@ -438,7 +438,7 @@ namespace VallaTro.Controllers
             result_ToJson objson = new result_ToJson();
             ObjectParameter flagOut = new ObjectParameter("Result", typeof(int));
 
-            var Result = db.Android_Dorvevex_sp_InsertCustomerWithMoaref(cs.codemeli, cs.Moaref, cs.Namem, cs.Tel1M, cs.AdresM, flagOut);
+            var Result = db.Android_Dorvevex_sp_InsertCustomerWithMoaref(cs.Namem, cs.Tel1M, cs.AdresM, cs.codemeli, cs.Moaref, flagOut);
             if (Result.ToString().Count() > 0)
             {
                 objson.No = Convert.ToInt32(Result.First().Value.ToString());

@@ -157,7 +157,8 @@ sealed class TdsType
                 if (n == 0xFFFF) return null;
                 data = r.Bytes(n);
             }
-            return Unicode ? Encoding.Unicode.GetString(data) : Ansi ? Encoding.Latin1.GetString(data) : data;
+            // PostgreSQL text can't hold U+0000 (SQL Server can: an unset C# char arrives as one), so it is dropped.
+            return Unicode ? Encoding.Unicode.GetString(data).Replace("\0", "") : Ansi ? Encoding.Latin1.GetString(data).Replace("\0", "") : data;
         }
         int len = r.Byte();
         if (len == 0) return null;

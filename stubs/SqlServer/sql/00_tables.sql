@@ -213,11 +213,23 @@ INSERT INTO dbo."Android_Obnenix_tblLogLocationVisitor" ("Codev", "XLocation", "
     ('1', '35.7575', '51.4098', '09:30', '1403/04/01'), ('1', '35.7170', '51.3319', '11:00', '1403/04/01'),
     ('2', '35.8190', '50.9510', '10:15', '1403/04/02');
 
--- A customer's balance: what was sold to them less what was received from them.
+-- A customer's balance: what was sold to them (less what they returned: flagsale 1) less what
+-- was received from them.
 CREATE VIEW dbo."CustomerMandeh" AS
 SELECT c."codeM",
-       coalesce((SELECT sum(d."Tedad" * d."Pool" * (100 - d."darsadsub") / 100)
+       coalesce((SELECT sum(CASE WHEN t."flagsale" = 1 THEN -1 ELSE 1 END * d."Tedad" * d."Pool" * (100 - d."darsadsub") / 100)
                  FROM dbo."sale_title" t JOIN dbo."sale_detaile" d ON d."NoFact" = t."NoFact"
                  WHERE t."CodeMF" = c."codeM"), 0)
      - coalesce((SELECT sum(s."pool") FROM dbo."Android_obnenix_sr" s WHERE s."Srcode" = c."codeM"), 0) AS "mandeh"
 FROM dbo."Customer" c;
+
+-- The lines of an order as the apps pack them in its `input` field: a JSON array of
+-- {"codek": "K001", "tedad": 2, "pool": 22000, "darsadsub": 0, "noanbar": 1}; pool is the unit
+-- price, darsadsub the discount percent; a missing noanbar is the visitor's store.
+CREATE FUNCTION dbo.sale_lines("input" text)
+RETURNS TABLE("Radif" integer, "codek" text, "tedad" numeric, "pool" numeric, "darsadsub" numeric, "noanbar" integer)
+LANGUAGE sql AS $$
+    SELECT n::integer, l->>'codek', (l->>'tedad')::numeric, coalesce((l->>'pool')::numeric, 0),
+           coalesce((l->>'darsadsub')::numeric, 0), (l->>'noanbar')::integer
+    FROM json_array_elements(coalesce(nullif($1, ''), '[]')::json) WITH ORDINALITY AS x(l, n);
+$$;
