@@ -134,6 +134,7 @@ namespace VallaTro.Controllers
                   new SqlParameter{ParameterName = "@codek",Value = id,Direction = System.Data.ParameterDirection.Input}
                 };
             
+            db.Database.ExecuteSqlCommand("EXEC Android_Obnenix_Sp_InsLastUpdateVisitor @Codev,@RequestType,@codek", sqlParams);
             object items = db.Android_Obnenix_sp_Remainkala(codev,id,"","");
             return Ok(items);
         }
