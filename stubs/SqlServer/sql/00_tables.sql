@@ -67,7 +67,12 @@ CREATE TABLE dbo."kala" (
     "price_sale4" numeric DEFAULT 0, "price_sale5" numeric DEFAULT 0, "price_sale6" numeric DEFAULT 0,
     "price_sale7" numeric DEFAULT 0, "price_sale8" numeric DEFAULT 0, "price_sale9" numeric DEFAULT 0,
     "price_sale10" numeric DEFAULT 0, "price_sale11" numeric DEFAULT 0, "price_sale12" numeric DEFAULT 0,
-    "price_sale13" numeric DEFAULT 0, "price_sale14" numeric DEFAULT 0, "price_sale15" numeric DEFAULT 0
+    "price_sale13" numeric DEFAULT 0, "price_sale14" numeric DEFAULT 0, "price_sale15" numeric DEFAULT 0,
+    -- the discount percent of each price level
+    "SubR1" numeric DEFAULT 0, "SubR2" numeric DEFAULT 0, "SubR3" numeric DEFAULT 0, "SubR4" numeric DEFAULT 0,
+    "SubR5" numeric DEFAULT 0, "SubR6" numeric DEFAULT 0, "SubR7" numeric DEFAULT 0, "SubR8" numeric DEFAULT 0,
+    "SubR9" numeric DEFAULT 0, "SubR10" numeric DEFAULT 0, "SubR11" numeric DEFAULT 0, "SubR12" numeric DEFAULT 0,
+    "SubR13" numeric DEFAULT 0, "SubR14" numeric DEFAULT 0, "SubR15" numeric DEFAULT 0
 );
 
 -- Stores (warehouses). Stock on hand is what was bought into a store less what was sold from it.

@@ -54,17 +54,6 @@ WHERE "codev" = '1';
 UPDATE dbo."Visitor" SET "MaxSubDarsad" = 5, "TypeSale_0Sard_1Garm" = 1, "NotRemManfi_0_1" = 1, "NotshowPrice_sale15_0_1" = 1
 WHERE "codev" = '2';
 
--- Discount percent of each of a good's fifteen price levels (as in 02_visitor.sql, which seeds them).
-ALTER TABLE dbo."kala"
-    ADD COLUMN IF NOT EXISTS "SubR1" numeric DEFAULT 0, ADD COLUMN IF NOT EXISTS "SubR2" numeric DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS "SubR3" numeric DEFAULT 0, ADD COLUMN IF NOT EXISTS "SubR4" numeric DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS "SubR5" numeric DEFAULT 0, ADD COLUMN IF NOT EXISTS "SubR6" numeric DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS "SubR7" numeric DEFAULT 0, ADD COLUMN IF NOT EXISTS "SubR8" numeric DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS "SubR9" numeric DEFAULT 0, ADD COLUMN IF NOT EXISTS "SubR10" numeric DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS "SubR11" numeric DEFAULT 0, ADD COLUMN IF NOT EXISTS "SubR12" numeric DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS "SubR13" numeric DEFAULT 0, ADD COLUMN IF NOT EXISTS "SubR14" numeric DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS "SubR15" numeric DEFAULT 0;
-
 -- The server's settings for the apps (one row): orders stored as pre-orders (0) or invoices (1),
 -- a visitor's routes from the customers (0) or tblMasVisitor (1), prices from the app (0) or the
 -- server (1), waste recording allowed (1), invoices posted to the books (0) or not (1).

@@ -10,17 +10,8 @@ ALTER TABLE dbo."Visitor" ADD COLUMN IF NOT EXISTS "AllMasir" text DEFAULT '0',
                           ADD COLUMN IF NOT EXISTS "codeversion" integer DEFAULT 1;
 ALTER TABLE dbo."Android_obnenix_sr" ADD COLUMN IF NOT EXISTS "ID_App" text, ADD COLUMN IF NOT EXISTS "flagt" text;
 
--- Per price level N of a good: SubRN the discount percent and tedadpN the quantity that goes
--- with it; tedadmenu the quantity step in the app's menu, Showpdf '1' when it has a leaflet.
+-- Per price level N of a good: tedadpN the quantity that goes with its discount SubRN; tedadmenu the quantity step in the app's menu, Showpdf '1' when it has a leaflet.
 ALTER TABLE dbo."kala"
-    ADD COLUMN IF NOT EXISTS "SubR1" numeric DEFAULT 0, ADD COLUMN IF NOT EXISTS "SubR2" numeric DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS "SubR3" numeric DEFAULT 0, ADD COLUMN IF NOT EXISTS "SubR4" numeric DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS "SubR5" numeric DEFAULT 0, ADD COLUMN IF NOT EXISTS "SubR6" numeric DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS "SubR7" numeric DEFAULT 0, ADD COLUMN IF NOT EXISTS "SubR8" numeric DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS "SubR9" numeric DEFAULT 0, ADD COLUMN IF NOT EXISTS "SubR10" numeric DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS "SubR11" numeric DEFAULT 0, ADD COLUMN IF NOT EXISTS "SubR12" numeric DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS "SubR13" numeric DEFAULT 0, ADD COLUMN IF NOT EXISTS "SubR14" numeric DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS "SubR15" numeric DEFAULT 0,
     ADD COLUMN IF NOT EXISTS "tedadp1" numeric DEFAULT 0, ADD COLUMN IF NOT EXISTS "tedadp2" numeric DEFAULT 0,
     ADD COLUMN IF NOT EXISTS "tedadp3" numeric DEFAULT 0, ADD COLUMN IF NOT EXISTS "tedadp4" numeric DEFAULT 0,
     ADD COLUMN IF NOT EXISTS "tedadp5" numeric DEFAULT 0, ADD COLUMN IF NOT EXISTS "tedadp6" numeric DEFAULT 0,
