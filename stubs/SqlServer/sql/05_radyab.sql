@@ -103,17 +103,12 @@ LANGUAGE sql AS $$
     SELECT CASE WHEN EXISTS (SELECT 1 FROM dbo."Customer" c WHERE c."mobailM" = $1 AND c."pass" = $2) THEN 1 ELSE 0 END;
 $$;
 
--- A visitor's points from (Date1, time1) to (Date2, time2), in order; an empty time1 starts at
--- the beginning of Date1, an empty time2 runs to the end of Date2.
+-- A visitor's points from (Date1, time1) to (Date2, time2), as the salesperson app's
+-- Android_Obnenix_ShowlogLocationVisitor (03_orders.sql) answers them.
 CREATE FUNCTION dbo."AppRadyab_visitor_movement"("Date2" text, "time1" text, "time2" text, "Codev" text, "Date1" text)
 RETURNS TABLE("Codev" text, "XLocation" text, "YLocation" text, "time" text, "date" text)
 LANGUAGE sql AS $$
-    SELECT l."Codev", l."XLocation", l."YLocation", l."time", l."date"
-    FROM dbo."Android_Obnenix_tblLogLocationVisitor" l
-    WHERE l."Codev" = $4
-      AND (l."date", l."time") >= ($5, coalesce($2, ''))
-      AND (l."date", l."time") <= ($1, coalesce(nullif($3, ''), '99'))
-    ORDER BY l."date", l."time", l."id";
+    SELECT * FROM dbo."Android_Obnenix_ShowlogLocationVisitor"($3, $4, $5, $1, $2);
 $$;
 
 -- Answers how many last moves there are: one per visitor with any point (only that visitor's
