@@ -145,6 +145,8 @@ namespace Tests
             var own = await Api.Rows("api/Get_App_n_detailefact_noshop", new { codecity = "01", noshop = "1", codecustomer = "1001", nofact = 1, flag = "S" });
             Assert.Equal(2, own.Length);
             Assert.Empty(await Api.Rows("api/Get_App_n_detailefact_noshop", new { codecity = "01", noshop = "1", codecustomer = "1003", nofact = 1, flag = "S" }));
+            var shop = await Api.Rows("api/Get_App_n_detailefact_noshop", new { codecity = "01", noshop = "1", codecustomer = "7001", nofact = 7001, flag = "FS" });
+            Assert.Contains(shop, l => l.Text("codeK") == "K072" && l.Text("Url_pic").EndsWith("/K072.jpg"));
         }
 
         [Fact]
@@ -156,6 +158,8 @@ namespace Tests
             var goods = await Api.Rows("api/Get_AppCustomer_listkala_departeman", new { departeman_name = "نوشیدنی" });
             Assert.Contains(goods, g => g.Text("Codek") == "K003" && g.Number("CODECOMPONY") == 20);
             Assert.DoesNotContain(goods, g => g.Text("Codek") == "K001");
+            var shirt = (await Api.Rows("api/Get_AppCustomer_listkala_departeman", new { departeman_name = "پوشاک" })).First(g => g.Text("Codek") == "K070");
+            Assert.Equal((10m, "1"), (shirt.Number("SubR1"), shirt.Text("Showpdf")));
             Assert.Empty(await Api.Rows("api/Get_AppCustomer_listcompany", new { dep_name = "NONE" }));
         }
 
@@ -163,7 +167,9 @@ namespace Tests
         public async Task List_sale_answers_the_goods_of_the_kind_asked()
         {
             var all = await Api.Rows("api/Get_AppCustomer_List_sale", new { flag = 0 });
-            Assert.Contains(all, g => g.Text("Codek") == "K001" && g.Number("price_sale1") == 22000m && g.Text("emtiaz") == "2");
+            Assert.Contains(all, g => g.Text("Codek") == "K001" && g.Number("price_sale1") == 22000m && g.Text("emtiaz") == "2"
+                && g.Text("SubR1") == "2" && g.Text("TedadP1") == "12" && g.Text("tedadmenu") == "12");
+            Assert.Contains(all, g => g.Text("Codek") == "K070" && g.Text("Showpdf") == "1");
             Assert.Contains(await Api.Rows("api/Get_AppCustomer_List_sale", new { flag = 1 }), g => g.Text("Codek") == "K001");
             Assert.Empty(await Api.Rows("api/Get_AppCustomer_List_sale", new { flag = 7 }));
         }

@@ -271,6 +271,7 @@ namespace Tests
             decimal price = Random.Shared.Next(15000, 16000);
             Assert.Equal(1, (await Api.Json("api/Get_AppVisitor_EditPrice_Sale", new { codek = Good, poolNew = price })).GetInt32());
             Assert.Equal(price, Assert.Single(await Api.Rows("api/Get_AppVisitor_RemKala", new { codek = Good, departman = "1", kalatype = "" })).Number("price_sale1"));
+            Assert.Contains(await Api.Rows("api/GetListKala?codev=1"), k => k.Text("Codek") == Good && k.Text("price_sale1") == price.ToString());
             Assert.Equal(0, (await Api.Json("api/Get_AppVisitor_EditPrice_Sale", new { codek = "NONE", poolNew = price })).GetInt32());
             Assert.Empty(await Api.Rows("api/Get_AppVisitor_RemKala", new { codek = Good, departman = "2", kalatype = "" }));
         }

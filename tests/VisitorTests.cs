@@ -89,19 +89,21 @@ namespace Tests
         public async Task Remaining_stock_is_that_of_the_visitors_store()
         {
             // 501 works from store 2: of an invoice selling 2 K501 from store 2 and 3 from store 1,
-            // only the 2 come off 501's stock.
+            // only the 2 come off 501's stock, and its return brings them back.
             static async Task<decimal> Remain() =>
                 Assert.Single(await Api.Rows("api/Get_AppVisitor_rimainKala", new { codev = "501" }), r => r.Text("Codek") == "K501").Number("remain");
             decimal before = await Remain();
-            var sent = await Api.Json("api/SendfactAppVisitor", new
+            var invoice = new
             {
                 codem = "5001", codev = "501", nofact = 0, sharh = "آزمون موجودی", XLocation = "", YLocation = "",
                 input = "[{\"codek\":\"K501\",\"tedad\":2,\"pool\":150000,\"noanbar\":2},{\"codek\":\"K501\",\"tedad\":3,\"pool\":150000,\"noanbar\":1}]",
                 ischeck = "0", isnaghd = "0", ispos = "0", poolnaghd = 0, poolpos = 0, poolcheck = 0,
                 apptime1 = "", apptime2 = "", isSayer = "0", appEmza = "", appSharhTasvie = ""
-            });
-            Assert.Equal("True", sent.Text("Success"));
+            };
+            Assert.Equal("True", (await Api.Json("api/SendfactAppVisitor", invoice)).Text("Success"));
             Assert.Equal(before - 2, await Remain());
+            Assert.Equal("True", (await Api.Json("api/SendfactAppVisitorbak", invoice)).Text("Success"));
+            Assert.Equal(before, await Remain());
         }
 
         [Fact]

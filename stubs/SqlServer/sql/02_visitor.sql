@@ -169,12 +169,14 @@ LANGUAGE sql AS $$
     ORDER BY g."Codek";
 $$;
 
--- Stock on hand of the visitor's goods in the visitor's store: bought less sold.
+-- Stock on hand of the visitor's goods in the visitor's store: bought less sold, returns back in.
 CREATE FUNCTION dbo."AppVisitor_Remainkala"("codev" text)
 RETURNS TABLE("remain" numeric, "Codek" text)
 LANGUAGE sql AS $$
     SELECT coalesce((SELECT sum(b."Tedad") FROM dbo."buy_detaile" b WHERE b."codeK" = k."codek" AND b."NoAnbar" = v."noanbar"), 0)
-         - coalesce((SELECT sum(s."Tedad") FROM dbo."sale_detaile" s WHERE s."codeK" = k."codek" AND s."NoAnbar" = v."noanbar"), 0),
+         - coalesce((SELECT sum(CASE WHEN t."flagsale" = 1 THEN -s."Tedad" ELSE s."Tedad" END)
+                     FROM dbo."sale_detaile" s JOIN dbo."sale_title" t ON t."NoFact" = s."NoFact"
+                     WHERE s."codeK" = k."codek" AND s."NoAnbar" = v."noanbar"), 0),
            k."codek"
     FROM dbo."kala" k JOIN dbo."Visitor" v ON v."codev" = $1
     WHERE k."codek" IN (SELECT dbo.visitor_goods($1))

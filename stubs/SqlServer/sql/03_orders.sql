@@ -396,7 +396,7 @@ $$;
 
 CREATE FUNCTION dbo."AppAndroid_EditPrice_Sale"("codek" text, "poolNew" numeric)
 RETURNS integer LANGUAGE sql AS $$
-    WITH changed AS (UPDATE dbo."kala" SET "price_sale1" = $2 WHERE "codek" = $1 RETURNING 1)
+    WITH changed AS (UPDATE dbo."kala" SET "price_sale1" = trim_scale($2) WHERE "codek" = $1 RETURNING 1)
     SELECT count(*)::integer FROM changed;
 $$;
 

@@ -198,13 +198,15 @@ LANGUAGE sql AS $$
     ORDER BY d."Radif", d."id";
 $$;
 
--- The same for the shop app, only of the customer's own invoice. The stand-in has one shop, so
--- codecity and Noshop select nothing, and the goods have no pictures (Url_pic null).
+-- The shop app's invoice lines with pictures (App_n_detailefact, 07_shop.sql), only of the
+-- customer's own invoice. The stand-in has one shop, so codecity and Noshop select nothing.
 CREATE FUNCTION dbo."App_n_detailefact_NOSHOP"("codecity" text, "Noshop" text, "codecustomer" text, "nofact" bigint, "flag" text)
 RETURNS TABLE("codeK" text, "namek" text, "Tedad" numeric, "Pool" numeric, "sumkol" numeric, "Sharh" text, "Url_pic" text)
-LANGUAGE sql AS $$
-    SELECT l.*, NULL::text FROM dbo."AppCustomer_detailefact"($4, $5) l
+LANGUAGE plpgsql AS $$
+BEGIN
+    RETURN QUERY SELECT l.* FROM dbo."App_n_detailefact"($4, $5) l
     WHERE EXISTS (SELECT 1 FROM dbo."sale_title" t WHERE t."NoFact" = $4 AND t."CodeMF" = $3);
+END
 $$;
 
 -- Companies of the department of that name (empty: all).
@@ -215,8 +217,8 @@ RETURNS TABLE("code_company" text, "name_company" text) LANGUAGE sql AS $$
     ORDER BY co."code";
 $$;
 
--- Goods of the department of that name (empty: all), with their company; no discounts (SubR) or
--- bonus and discount tables (TblEsh, tblSub) in the stand-in.
+-- Goods of the department of that name (empty: all), with their company and discounts (SubR);
+-- TblEsh and tblSub 0.
 CREATE FUNCTION dbo."AppCustomer_ListKala_company"("departeman_name" text)
 RETURNS TABLE("CODECOMPONY" integer, "NAMECOMPONY" text, "DEPARTMAN" text, "Codek" text, "Namek" text, "vahedk" text,
     "vahedk2" text, "producer" text, "groupkala" text, "price_sale1" numeric, "price_sale2" numeric, "price_sale3" numeric,
@@ -230,7 +232,9 @@ LANGUAGE sql AS $$
     SELECT k."company", co."name", de."name", k."codek", k."namek", k."vahedk", k."vahedk2", k."producer", k."groupkala",
            k."price_sale1", k."price_sale2", k."price_sale3", k."price_sale4", k."price_sale5", k."price_sale6", k."price_sale7",
            k."price_sale8", k."price_sale9", k."price_sale10", k."price_sale11", k."price_sale12", k."price_sale13",
-           k."price_sale14", k."price_sale15", 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, k."TedadBarabariVahed", '0', 0, 0
+           k."price_sale14", k."price_sale15", k."SubR1", k."SubR2", k."SubR3", k."SubR4", k."SubR5", k."SubR6", k."SubR7",
+           k."SubR8", k."SubR9", k."SubR10", k."SubR11", k."SubR12", k."SubR13", k."SubR14", k."SubR15",
+           k."TedadBarabariVahed", k."Showpdf", 0, 0
     FROM dbo."kala" k LEFT JOIN dbo."Company" co ON co."code" = k."company" LEFT JOIN dbo."Departeman" de ON de."code" = k."departeman"
     WHERE $1 IS NULL OR $1 = '' OR de."name" = $1
     ORDER BY k."company", k."codek";
@@ -284,7 +288,14 @@ BEGIN
         "price_sale10" := k."price_sale10"; "price_sale11" := k."price_sale11"; "price_sale12" := k."price_sale12";
         "price_sale13" := k."price_sale13"; "price_sale14" := k."price_sale14"; "price_sale15" := k."price_sale15";
         "tedadbarabarivahed" := k."TedadBarabariVahed"::text; "groupkala" := k."groupkala"; "producer" := k."producer";
-        "KALATYPE" := k."KALATYPE"; "emtiaz" := k."Emtiaz"::text;
+        "KALATYPE" := k."KALATYPE"; "emtiaz" := k."Emtiaz"::text; "tedadmenu" := k."tedadmenu"::text; "Showpdf" := k."Showpdf";
+        "SubR1" := k."SubR1"; "SubR2" := k."SubR2"; "SubR3" := k."SubR3"; "SubR4" := k."SubR4"; "SubR5" := k."SubR5";
+        "SubR6" := k."SubR6"; "SubR7" := k."SubR7"; "SubR8" := k."SubR8"; "SubR9" := k."SubR9"; "SubR10" := k."SubR10";
+        "SubR11" := k."SubR11"; "SubR12" := k."SubR12"; "SubR13" := k."SubR13"; "SubR14" := k."SubR14"; "SubR15" := k."SubR15";
+        "TedadP1" := k."tedadp1"; "TedadP2" := k."tedadp2"; "TedadP3" := k."tedadp3"; "TedadP4" := k."tedadp4";
+        "TedadP5" := k."tedadp5"; "TedadP6" := k."tedadp6"; "TedadP7" := k."tedadp7"; "TedadP8" := k."tedadp8";
+        "TedadP9" := k."tedadp9"; "TedadP10" := k."tedadp10"; "TedadP11" := k."tedadp11"; "TedadP12" := k."tedadp12";
+        "TedadP13" := k."tedadp13"; "TedadP14" := k."tedadp14"; "TedadP15" := k."tedadp15";
         RETURN NEXT;
     END LOOP;
 END
