@@ -6,13 +6,16 @@ namespace Tests
     public class HostTests
     {
         [Fact]
-        public async Task SendVerify_puts_the_code_in_the_sms_outbox()
+        public async Task SendVerify_texts_a_code_of_its_own_and_stores_it()
         {
             string phone = "0912" + Random.Shared.Next(1000000, 9999999);
             var json = await Api.Json("api/SendVerify/" + phone + "/4821");
             Assert.True(json.GetProperty("Result").GetBoolean());
             string outbox = File.ReadAllText(Path.Combine(Path.GetTempPath(), "sms-outbox.txt"));
-            Assert.Contains(phone + "\t4821\tverify", outbox);
+            Assert.DoesNotContain(phone + "\t4821\t", outbox);
+            string code = outbox.Split('\n').Last(line => line.StartsWith(phone + "\t")).Split('\t')[1];
+            var stored = Assert.Single(await Api.Rows("api/GET_App_N_VerifyCode", new { mabailm = phone }));
+            Assert.Equal(int.Parse(code), stored.GetInt32());
         }
 
         [Fact]

@@ -27,7 +27,10 @@ namespace VallaTro.Controllers
         {
             try
             {
-                SMSService.SendVerifyCode(phone, code);
+                var Code = CreateVerifyCode();
+                SMSService.SendVerifyCode(phone, Code);
+                db = new MillionaireServerWebEntities();
+                db.App_N_Register_sabtPass("", phone, Code);
                 return Ok(new
                 {
                     Result = true
