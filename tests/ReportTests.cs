@@ -154,7 +154,7 @@ namespace Tests
             Assert.Empty(await Api.Rows("api/Get_App_bazaryab_tell_customer", new { codem = "NOBODY" }));
         }
 
-        // A customer of its own, registered through the orders issue's route, whose balance is ours alone.
+        // A customer of its own, registered through RegisterCustomer_XY, whose balance is ours alone.
         static async Task<string> NewCustomer() =>
             (await Api.Rows("api/RegisterCustomer_XY", new { Namem = "مشتری آزمون گزارش", Tel1M = "02100000000", AdresM = "تهران", codemeli = "R" + Random.Shared.Next(10000000, 99999999) }))[0].GetString();
 
