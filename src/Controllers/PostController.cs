@@ -87,12 +87,12 @@ namespace VallaTro.Controllers
 
                         string Authority = auth.Value;
 
-                        var RefID = ZarrinPalService.VerifyTransaction(price, Authority);
+                        var verification = ZarrinPalService.VerifyTransaction(price, Authority);
 
 
 
 
-                        if (RefID.Succeed == true)
+                        if (verification.Succeed == true)
                         {
                             var redirectUrl = "?succeed=true";
 
