@@ -4,7 +4,7 @@ using System.Web;
 namespace VallaTro.Classes.Visitors
 {
     /// <summary>
-    /// Invoice line; quantities and prices mix float and decimal.
+    /// Invoice line; quantities and prices are decimal, as in the store's invoice lines.
     /// </summary>
     public class in_Factor
     {
@@ -13,21 +13,17 @@ namespace VallaTro.Classes.Visitors
         public string sharhFact { get; set; }
         public string codeMF { get; set; }
         public string codev { get; set; }
-        /// <summary>
-        /// float keeps about seven significant digits, so large amounts round; the decimal fields
-        /// do not.
-        /// </summary>
-        public float subF { get; set; }
-        public float addF { get; set; }
+        public decimal subF { get; set; }
+        public decimal addF { get; set; }
         public Int64 noFact { get; set; }
         public string sharh { get; set; }
         public string codek { get; set; }
-        public float pool { get; set; }
+        public decimal pool { get; set; }
         public int noAnbar { get; set; }
         public decimal darsadsub { get; set; }
-        public float tedad { get; set; }
-        public float tedad2 { get; set; }
-        public float khadamat { get; set; }
+        public decimal tedad { get; set; }
+        public decimal tedad2 { get; set; }
+        public decimal khadamat { get; set; }
         public decimal darsadarzesh { get; set; }
         public decimal poolarzesh { get; set; }
         public decimal darsadmaliat { get; set; }
